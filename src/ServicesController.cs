@@ -78,26 +78,26 @@ namespace BeldeTo.Controllers
 
         public ActionResult SoftwareDevelopment()
         {
-            ViewBag.Message = "Your User Interface page.";
+            ViewBag.Message = "Your Software Development page.";
 
             return View();
         }
 
         public ActionResult ProjectConsulting()
         {
-            ViewBag.Message = "Your User Interface page.";
+            ViewBag.Message = "Your Project Consulting page.";
 
             return View();
         }
         public ActionResult ITSupport()
         {
-            ViewBag.Message = "Your User Interface page.";
+            ViewBag.Message = "Your IT Support page.";
 
             return View();
         }
         public ActionResult CaseStudies()
         {
-            ViewBag.Message = "Your User Interface page.";
+            ViewBag.Message = "Your Case Studies page.";
 
             return View();
         }
